@@ -1,4 +1,3 @@
-using Microsoft.VisualC;
 using System;
 using System.Collections;
 using System.Runtime.CompilerServices;
@@ -567,6 +566,11 @@ namespace Ode
 
     public class AngularMotor : Joint
     {
+        public unsafe AngularMotor(World world)
+        {
+            Init(Module.dJointCreateAMotor(world.Id, null));
+        }
+
         public unsafe AngularMotorMode Mode
         {
             get
@@ -657,6 +661,11 @@ namespace Ode
 
     public class BallAndSocketJoint : Joint
     {
+        public unsafe BallAndSocketJoint(World world)
+        {
+            Init(Module.dJointCreateBall(world.Id, null));
+        }
+
         public unsafe Vector3 Anchor
         {
             set
@@ -998,6 +1007,11 @@ namespace Ode
     {
         private Body _body;
         
+        public BodyGeoms(Body body)
+        {
+            _body = body;
+        }
+
         [IndexerName("Geom")]
         public Geom this[int index]
         {
@@ -1245,6 +1259,11 @@ namespace Ode
 
     public class BoxGeom : Geom
     {
+        public unsafe BoxGeom(Vector3 lengths)
+        {
+            Init(Module.dCreateBox(null, lengths.X, lengths.Y, lengths.Z));
+        }
+
         public unsafe Vector3 Lengths
         {
             set
@@ -1261,8 +1280,20 @@ namespace Ode
 
     public class CappedCylinderGeom : Geom
     {
+        public unsafe CappedCylinderGeom(float radius, float length)
+        {
+            Init(Module.dCreateCCylinder(null, radius, length));
+        }
+
         public unsafe float Radius
         {
+            get
+            {
+                float radius;
+                float length;
+                Module.dGeomCCylinderGetParams(Id, &radius, &length);
+                return radius;
+            }
             set
             {
                 Module.dGeomCCylinderSetParams(Id, value, Length);
@@ -1271,6 +1302,13 @@ namespace Ode
 
         public unsafe float Length
         {
+            get
+            {
+                float radius;
+                float length;
+                Module.dGeomCCylinderGetParams(Id, &radius, &length);
+                return length;
+            }
             set
             {
                 Module.dGeomCCylinderSetParams(Id, Radius, value);

@@ -27,8 +27,8 @@ fi
 rm -rf ode-0.16.2
 tar xzf ode_0.16.2.orig.tar.gz
 cd ode-0.16.2
-./configure --disable-shared --enable-static --with-pic --disable-demos --without-drawstuff
-make -j2
+./configure --quiet --disable-shared --enable-static --with-pic --disable-demos --without-drawstuff
+make -s -j2
 gcc -shared -fPIC -O2 -Iinclude -o "$out.tmp" "$here/ode_float.c" \
     -Wl,--whole-archive ode/src/.libs/libode.a -Wl,--no-whole-archive -lstdc++ -lm -lpthread
 mv "$out.tmp" "$out"

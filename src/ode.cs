@@ -932,14 +932,14 @@ namespace Ode
         public unsafe ContactGeom[] Collide(Geom geom2, short maxContacts)
         {
             dContactGeom* contacts = (dContactGeom*)Module.@new(
-                (uint)(maxContacts * 44));
-            int count = Module.dCollide(_id, geom2.Id, maxContacts, contacts, 44);
+                (uint)(maxContacts * sizeof(dContactGeom)));
+            int count = Module.dCollide(_id, geom2.Id, maxContacts, contacts, sizeof(dContactGeom));
             ContactGeom[] contactGeoms = new ContactGeom[count];
             dContactGeom* pContact = contacts;
             for (uint i = 0; i < count; ++i)
             {
                 contactGeoms[i] = new ContactGeom(*pContact);
-                pContact = (dContactGeom*)((sbyte*)pContact + 44);
+                pContact = (dContactGeom*)((sbyte*)pContact + sizeof(dContactGeom));
             }
             Module.delete(contacts);
             return contactGeoms;
@@ -1208,6 +1208,32 @@ namespace Ode
             return GeomStore.GeomFromId(Module.dSpaceGetGeom(_id, index));
         }
 
+        /// <summary>
+        /// Creates a ContactJoint in contactGroup for each contact between two geoms of
+        /// this space of which at least one has a body, with the combined surface of the
+        /// two geoms' Materials (Material.GetCombinedSurface). No contacts are created
+        /// when a handler of OnBeforeCreateContact on either geom sets Cancel, or when
+        /// either geom's Material is Material.NoCollision.
+        /// The contacts are joined for this call only: collide, step the world, then
+        /// empty the group (contactGroup.Empty()) before the next call. Resting geoms
+        /// stay sunk into each other by up to World.ContactSurfaceLayer.
+        /// </summary>
+        public unsafe void Collide(World world, JointGroup contactGroup)
+        {
+            Material.World = world;
+            Material.ContactGroup = contactGroup;
+            Module.dSpaceCollide(_id, null, &Module.NearCallback);
+        }
+
+        /// <summary>
+        /// Calls handler with each pair of geoms in this space whose bounding boxes overlap.
+        /// </summary>
+        public unsafe void Collide(CollideHandler handler)
+        {
+            CollideCallBack = handler;
+            Module.dSpaceCollide(_id, null, &Module.CollideCallback);
+        }
+
         public bool AutoDisposeGeoms
         {
             [return: MarshalAs(UnmanagedType.I1)]
@@ -1254,6 +1280,16 @@ namespace Ode
         protected override unsafe void DestroyOdeObject()
         {
             Module.dSpaceDestroy(Id);
+        }
+    }
+
+    public class SimpleSpace : Space
+    {
+        public unsafe SimpleSpace()
+        {
+            dxSpace* id = Module.dSimpleSpaceCreate(null);
+            Init(id);
+            Init((dxGeom*)id);
         }
     }
 

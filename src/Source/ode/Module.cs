@@ -2076,6 +2076,16 @@ internal class Module
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
     public static extern unsafe void dSpaceDestroy(/* String Splitter RawType="dxSpace*" */ dxSpace* space);
+    /// <csstruct name="dxSpace" />
+    /// <param name="enum">
+    /// <argument name="space" well-known="dSpaceID" />
+    /// </param>
+    /// <param name="callback">
+    /// <argument name="callback" well-known="dNearCallback" />
+    /// </param>
+    [SuppressUnmanagedCodeSecurity]
+    [DllImport("ode_float.dll")]
+    public static extern unsafe void dSpaceCollide(/* String Splitter RawType="dxSpace*" */ dxSpace* space, void* data, delegate* unmanaged<void*, dxGeom*, dxGeom*, void> callback);
     /// <csstruct name="dxGeom" />
     /// <csstruct name="dxSpace" />
     /// <param name="enum">
@@ -2747,6 +2757,7 @@ internal class Module
     /// <param name="o2">
     /// <argument name="o2" well-known="o2" />
     /// </param>
+    [UnmanagedCallersOnly]
     public static unsafe void CollideCallback(
                             void* data,
         /* String Splitter RawType="dxGeom*" */
@@ -2766,6 +2777,7 @@ internal class Module
     /// <param name="data">
     /// <argument name="data" well-known="unused" />
     /// </param>
+    [UnmanagedCallersOnly]
     public static unsafe void NearCallback(
                             void* data,
         /* String Splitter RawType="dxGeom*" */

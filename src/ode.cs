@@ -102,7 +102,7 @@ namespace Ode
         {
             get
             {
-                return Module.dWorldGetAutoDisableFlag(_id) == 1;
+                return Module.dWorldGetAutoDisableFlag(_id) != 0;
             }
             set
             {

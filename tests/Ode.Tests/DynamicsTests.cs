@@ -77,6 +77,25 @@ namespace Ode.Tests
         }
 
         [Fact]
+        public void AutoDisableFlagPutsAnIdleJointedBodyToSleep()
+        {
+            World world = new World();
+            world.AutoDisableFlag = true;
+            Body body = BoxBody(world, 1);
+            BallAndSocketJoint joint = new BallAndSocketJoint(world);
+            joint.Attach(body, null);
+            for (int i = 0; i < 30; i++)
+            {
+                world.Step(0.05f);
+            }
+            Assert.True(world.AutoDisableFlag);
+            Assert.False(body.Enabled);
+
+            world.AutoDisableFlag = false;
+            Assert.False(world.AutoDisableFlag);
+        }
+
+        [Fact]
         public void MassDecidesAcceleration()
         {
             World world = new World();

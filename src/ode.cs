@@ -453,7 +453,7 @@ namespace Ode
         {
             if (body1 == null)
             {
-                Module.dJointAttach(_id, null, body2.Id);
+                Module.dJointAttach(_id, null, body2 == null ? null : body2.Id);
             }
             else if (body2 == null)
             {
@@ -529,6 +529,10 @@ namespace Ode
             if (!_disposed)
             {
                 Module.dJointDestroy(_id);
+                if (_feedbackEnabled)
+                {
+                    Module.delete(_feedback);
+                }
             }
             _disposed = true;
         }

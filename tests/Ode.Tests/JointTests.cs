@@ -55,6 +55,10 @@ namespace Ode.Tests
             world.Step(0.1f);
             Assert.Equal(0, body.Position.Y, 3);
             Assert.Null(joint.Body1);
+            joint.Attach(null, null);
+            world.Step(0.1f);
+            Assert.True(body.Position.Y < 0);
+            Assert.Null(joint.Body2);
         }
 
         [Fact]

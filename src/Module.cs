@@ -11,13 +11,13 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe /* String Splitter RawType="dxWorld*" */ dxWorld* dWorldCreate();
+    public static extern unsafe dxWorld* dWorldCreate();
     /// <param name="ref">
     /// <argument name="world" well-known="dWorldID" />
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dWorldDestroy(/* String Splitter RawType="dxWorld*" */ dxWorld* world);
+    public static extern unsafe void dWorldDestroy(dxWorld* world);
     /// <csstruct name="dxJointGroup" />
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
@@ -31,7 +31,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe /* String Splitter RawType="dxJoint*" */ dxJoint* dJointCreateAMotor(/* String Splitter RawType="dxWorld*" */ dxWorld* world, /* String Splitter RawType="dxJointGroup*" */ dxJointGroup* group);
+    public static extern unsafe dxJoint* dJointCreateAMotor(dxWorld* world, dxJointGroup* group);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -41,7 +41,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe int dJointGetAMotorMode(/* String Splitter RawType="dxJoint*" */ dxJoint* joint);
+    public static extern unsafe int dJointGetAMotorMode(dxJoint* joint);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -51,7 +51,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dJointSetAMotorMode(/* String Splitter RawType="dxJoint*" */ dxJoint* joint, int mode);
+    public static extern unsafe void dJointSetAMotorMode(dxJoint* joint, int mode);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -61,7 +61,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe int dJointGetAMotorNumAxes(/* String Splitter RawType="dxJoint*" */ dxJoint* joint);
+    public static extern unsafe int dJointGetAMotorNumAxes(dxJoint* joint);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -71,7 +71,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dJointSetAMotorNumAxes(/* String Splitter RawType="dxJoint*" */ dxJoint* joint, int num);
+    public static extern unsafe void dJointSetAMotorNumAxes(dxJoint* joint, int num);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -84,7 +84,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe int dJointGetAMotorAxisRel(/* String Splitter RawType="dxJoint*" */ dxJoint* joint, int anum);
+    public static extern unsafe int dJointGetAMotorAxisRel(dxJoint* joint, int anum);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -97,7 +97,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dJointSetAMotorAngle(/* String Splitter RawType="dxJoint*" */ dxJoint* joint, int anum, float angle);
+    public static extern unsafe void dJointSetAMotorAngle(dxJoint* joint, int anum, float angle);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -110,7 +110,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe float dJointGetAMotorAngle(/* String Splitter RawType="dxJoint*" */ dxJoint* joint, int anum);
+    public static extern unsafe float dJointGetAMotorAngle(dxJoint* joint, int anum);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -123,7 +123,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe float dJointGetAMotorAngleRate(/* String Splitter RawType="dxJoint*" */ dxJoint* joint, int anum);
+    public static extern unsafe float dJointGetAMotorAngleRate(dxJoint* joint, int anum);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -136,7 +136,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe float dJointGetAMotorParam(/* String Splitter RawType="dxJoint*" */ dxJoint* joint, int parameter);
+    public static extern unsafe float dJointGetAMotorParam(dxJoint* joint, int parameter);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -149,7 +149,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dJointSetAMotorParam(/* String Splitter RawType="dxJoint*" */ dxJoint* joint, int parameter, float value);
+    public static extern unsafe void dJointSetAMotorParam(dxJoint* joint, int parameter, float value);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -171,7 +171,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dJointSetAMotorAxis(/* String Splitter RawType="dxJoint*" */ dxJoint* joint, int anum, int rel, float x, float y, float z);
+    public static extern unsafe void dJointSetAMotorAxis(dxJoint* joint, int anum, int rel, float x, float y, float z);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -184,7 +184,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dJointGetAMotorAxis(/* String Splitter RawType="dxJoint*" */ dxJoint* joint, int anum, float* result);
+    public static extern unsafe void dJointGetAMotorAxis(dxJoint* joint, int anum, float* result);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="world" well-known="dWorldID" />
@@ -197,7 +197,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe /* String Splitter RawType="dxJoint*" */ dxJoint* dJointCreateBall(/* String Splitter RawType="dxWorld*" */ dxWorld* world, /* String Splitter RawType="dxJointGroup*" */ dxJointGroup* group);
+    public static extern unsafe dxJoint* dJointCreateBall(dxWorld* world, dxJointGroup* group);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -213,7 +213,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dJointSetBallAnchor(/* String Splitter RawType="dxJoint*" */ dxJoint* joint, float x, float y, float z);
+    public static extern unsafe void dJointSetBallAnchor(dxJoint* joint, float x, float y, float z);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -223,7 +223,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dJointGetBallAnchor(/* String Splitter RawType="dxJoint*" */ dxJoint* joint, float* result);
+    public static extern unsafe void dJointGetBallAnchor(dxJoint* joint, float* result);
     /// <csstruct name="dxGeom" />
     /// <param name="enum">
     /// <argument name="geom" well-known="dGeomID" />
@@ -238,7 +238,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dGeomGetAABB(/* String Splitter RawType="dxGeom*" */ dxGeom* geom, float* aabb);
+    public static extern unsafe void dGeomGetAABB(dxGeom* geom, float* aabb);
     /// <csstruct name="dxBody" />
     /// <csstruct name="dxWorld" />
     /// <param name="enum">
@@ -249,14 +249,14 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe /* String Splitter RawType="dxBody*" */ dxBody* dBodyCreate(/* String Splitter RawType="dxWorld*" */ dxWorld* world);
+    public static extern unsafe dxBody* dBodyCreate(dxWorld* world);
     /// <csstruct name="dxBody" />
     /// <param name="enum">
     /// <argument name="" well-known="dBodyID" />
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dBodyDestroy(/* String Splitter RawType="dxBody*" */ dxBody* body);
+    public static extern unsafe void dBodyDestroy(dxBody* body);
     /// <csstruct name="dxBody" />
     /// <param name="redist" file="src/common.h" newname="dReal *" />
     /// <param name="enum">
@@ -264,7 +264,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe float* dBodyGetRotation(/* String Splitter RawType="dxBody*" */ dxBody* body);
+    public static extern unsafe float* dBodyGetRotation(dxBody* body);
     /// <csstruct name="dxBody" />
     /// <param name="redist" file="src/common.h" newname="dReal *" />
     /// <param name="enum">
@@ -289,7 +289,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dBodySetRotation(/* String Splitter RawType="dxBody*" */ dxBody* body, float* rotation);
+    public static extern unsafe void dBodySetRotation(dxBody* body, float* rotation);
     /// <csstruct name="dxBody" />
     /// <param name="redist" file="src/common.h" newname="dReal *" />
     /// <param name="enum">
@@ -297,7 +297,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe float* dBodyGetQuaternion(/* String Splitter RawType="dxBody*" */ dxBody* body);
+    public static extern unsafe float* dBodyGetQuaternion(dxBody* body);
     /// <csstruct name="dxBody" />
     /// <param name="enum">
     /// <argument name="" well-known="dBodyID" />
@@ -321,7 +321,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dBodySetQuaternion(/* String Splitter RawType="dxBody*" */ dxBody* body, float* quaternion);
+    public static extern unsafe void dBodySetQuaternion(dxBody* body, float* quaternion);
     /// <param name="aggregate">
     /// <argument name="m" well-known="dMass" />
     /// </param>
@@ -337,21 +337,21 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe int dBodyIsEnabled(/* String Splitter RawType="dxBody*" */ dxBody* body);
+    public static extern unsafe int dBodyIsEnabled(dxBody* body);
     /// <csstruct name="dxBody" />
     /// <param name="enum">
     /// <argument name="" well-known="dBodyID" />
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dBodyDisable(/* String Splitter RawType="dxBody*" */ dxBody* body);
+    public static extern unsafe void dBodyDisable(dxBody* body);
     /// <csstruct name="dxBody" />
     /// <param name="enum">
     /// <argument name="" well-known="dBodyID" />
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dBodyEnable(/* String Splitter RawType="dxBody*" */ dxBody* body);
+    public static extern unsafe void dBodyEnable(dxBody* body);
     /// <csstruct name="dxBody" />
     /// <param name="enum">
     /// <argument name="" well-known="dBodyID" />
@@ -361,7 +361,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe int dBodyGetFiniteRotationMode(/* String Splitter RawType="dxBody*" */ dxBody* body);
+    public static extern unsafe int dBodyGetFiniteRotationMode(dxBody* body);
     /// <csstruct name="dxBody" />
     /// <param name="enum">
     /// <argument name="" well-known="dBodyID" />
@@ -371,7 +371,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dBodySetFiniteRotationMode(/* String Splitter RawType="dxBody*" */ dxBody* body, int mode);
+    public static extern unsafe void dBodySetFiniteRotationMode(dxBody* body, int mode);
     /// <csstruct name="dxBody" />
     /// <param name="enum">
     /// <argument name="" well-known="dBodyID" />
@@ -381,7 +381,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe int dBodyGetGravityMode(/* String Splitter RawType="dxBody*" */ dxBody* body);
+    public static extern unsafe int dBodyGetGravityMode(dxBody* body);
     /// <csstruct name="dxBody" />
     /// <param name="enum">
     /// <argument name="" well-known="dBodyID" />
@@ -391,7 +391,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dBodySetGravityMode(/* String Splitter RawType="dxBody*" */ dxBody* body, int mode);
+    public static extern unsafe void dBodySetGravityMode(dxBody* body, int mode);
     /// <csstruct name="dxBody" />
     /// <param name="enum">
     /// <argument name="" well-known="dBodyID" />
@@ -404,7 +404,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe int dAreConnected(/* String Splitter RawType="dxBody*" */ dxBody* body1, /* String Splitter RawType="dxBody*" */ dxBody* body2);
+    public static extern unsafe int dAreConnected(dxBody* body1, dxBody* body2);
     /// <csstruct name="dxBody" />
     /// <param name="enum">
     /// <argument name="" well-known="dBodyID" />
@@ -420,7 +420,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe int dAreConnectedExcluding(/* String Splitter RawType="dxBody*" */ dxBody* body1, /* String Splitter RawType="dxBody*" */ dxBody* body2, int jointType);
+    public static extern unsafe int dAreConnectedExcluding(dxBody* body1, dxBody* body2, int jointType);
     /// <csstruct name="dxBody" />
     /// <param name="enum">
     /// <argument name="" well-known="dBodyID" />
@@ -436,7 +436,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dBodySetPosition(/* String Splitter RawType="dxBody*" */ dxBody* body, float x, float y, float z);
+    public static extern unsafe void dBodySetPosition(dxBody* body, float x, float y, float z);
     /// <csstruct name="dxBody" />
     /// <param name="enum">
     /// <argument name="" well-known="dBodyID" />
@@ -452,7 +452,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dBodySetLinearVel(/* String Splitter RawType="dxBody*" */ dxBody* body, float x, float y, float z);
+    public static extern unsafe void dBodySetLinearVel(dxBody* body, float x, float y, float z);
     /// <csstruct name="dxBody" />
     /// <param name="enum">
     /// <argument name="" well-known="dBodyID" />
@@ -468,7 +468,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dBodySetAngularVel(/* String Splitter RawType="dxBody*" */ dxBody* body, float x, float y, float z);
+    public static extern unsafe void dBodySetAngularVel(dxBody* body, float x, float y, float z);
     /// <csstruct name="dxBody" />
     /// <param name="enum">
     /// <argument name="" well-known="dBodyID" />
@@ -478,7 +478,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dBodyGetMass(/* String Splitter RawType="dxBody*" */ dxBody* body, dMass* mass);
+    public static extern unsafe void dBodyGetMass(dxBody* body, dMass* mass);
     /// <csstruct name="dxBody" />
     /// <param name="enum">
     /// <argument name="" well-known="dBodyID" />
@@ -488,7 +488,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dBodySetMass(/* String Splitter RawType="dxBody*" */ dxBody* body, dMass* mass);
+    public static extern unsafe void dBodySetMass(dxBody* body, dMass* mass);
     /// <csstruct name="dxBody" />
     /// <param name="enum">
     /// <argument name="" well-known="dBodyID" />
@@ -504,7 +504,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dBodyAddForce(/* String Splitter RawType="dxBody*" */ dxBody* body, float fx, float fy, float fz);
+    public static extern unsafe void dBodyAddForce(dxBody* body, float fx, float fy, float fz);
     /// <csstruct name="dxBody" />
     /// <param name="enum">
     /// <argument name="" well-known="dBodyID" />
@@ -520,7 +520,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dBodyAddTorque(/* String Splitter RawType="dxBody*" */ dxBody* body, float tx, float ty, float tz);
+    public static extern unsafe void dBodyAddTorque(dxBody* body, float tx, float ty, float tz);
     /// <csstruct name="dxBody" />
     /// <param name="enum">
     /// <argument name="" well-known="dBodyID" />
@@ -536,7 +536,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dBodyAddRelForce(/* String Splitter RawType="dxBody*" */ dxBody* body, float fx, float fy, float fz);
+    public static extern unsafe void dBodyAddRelForce(dxBody* body, float fx, float fy, float fz);
     /// <csstruct name="dxBody" />
     /// <param name="enum">
     /// <argument name="" well-known="dBodyID" />
@@ -552,7 +552,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dBodyAddRelTorque(/* String Splitter RawType="dxBody*" */ dxBody* body, float tx, float ty, float tz);
+    public static extern unsafe void dBodyAddRelTorque(dxBody* body, float tx, float ty, float tz);
     /// <csstruct name="dxBody" />
     /// <param name="enum">
     /// <argument name="" well-known="dBodyID" />
@@ -577,7 +577,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dBodyAddForceAtPos(/* String Splitter RawType="dxBody*" */ dxBody* body, float fx, float fy, float fz, float px, float py, float pz);
+    public static extern unsafe void dBodyAddForceAtPos(dxBody* body, float fx, float fy, float fz, float px, float py, float pz);
     /// <csstruct name="dxBody" />
     /// <param name="enum">
     /// <argument name="" well-known="dBodyID" />
@@ -602,7 +602,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dBodyAddRelForceAtPos(/* String Splitter RawType="dxBody*" */ dxBody* body, float fx, float fy, float fz, float px, float py, float pz);
+    public static extern unsafe void dBodyAddRelForceAtPos(dxBody* body, float fx, float fy, float fz, float px, float py, float pz);
     /// <csstruct name="dxBody" />
     /// <param name="enum">
     /// <argument name="" well-known="dBodyID" />
@@ -627,7 +627,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dBodyAddRelForceAtRelPos(/* String Splitter RawType="dxBody*" */ dxBody* body, float fx, float fy, float fz, float px, float py, float pz);
+    public static extern unsafe void dBodyAddRelForceAtRelPos(dxBody* body, float fx, float fy, float fz, float px, float py, float pz);
     /// <csstruct name="dxBody" />
     /// <param name="enum">
     /// <argument name="" well-known="dBodyID" />
@@ -643,7 +643,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dBodySetForce(/* String Splitter RawType="dxBody*" */ dxBody* body, float x, float y, float z);
+    public static extern unsafe void dBodySetForce(dxBody* body, float x, float y, float z);
     /// <csstruct name="dxBody" />
     /// <param name="enum">
     /// <argument name="" well-known="dBodyID" />
@@ -659,7 +659,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dBodySetTorque(/* String Splitter RawType="dxBody*" */ dxBody* body, float x, float y, float z);
+    public static extern unsafe void dBodySetTorque(dxBody* body, float x, float y, float z);
     /// <csstruct name="dxBody" />
     /// <param name="enum">
     /// <argument name="" well-known="dBodyID" />
@@ -675,7 +675,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dBodySetFiniteRotationAxis(/* String Splitter RawType="dxBody*" */ dxBody* body, float x, float y, float z);
+    public static extern unsafe void dBodySetFiniteRotationAxis(dxBody* body, float x, float y, float z);
     /// <csstruct name="dxBody" />
     /// <param name="redist" file="src/common.h" newname="dReal *" />
     /// <param name="enum">
@@ -683,7 +683,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe float* dBodyGetPosition(/* String Splitter RawType="dxBody*" */ dxBody* body);
+    public static extern unsafe float* dBodyGetPosition(dxBody* body);
     /// <csstruct name="dxBody" />
     /// <param name="redist" file="src/common.h" newname="dReal *" />
     /// <param name="enum">
@@ -691,7 +691,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe float* dBodyGetLinearVel(/* String Splitter RawType="dxBody*" */ dxBody* body);
+    public static extern unsafe float* dBodyGetLinearVel(dxBody* body);
     /// <csstruct name="dxBody" />
     /// <param name="redist" file="src/common.h" newname="dReal *" />
     /// <param name="enum">
@@ -699,7 +699,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe float* dBodyGetAngularVel(/* String Splitter RawType="dxBody*" */ dxBody* body);
+    public static extern unsafe float* dBodyGetAngularVel(dxBody* body);
     /// <csstruct name="dxBody" />
     /// <param name="redist" file="src/common.h" newname="dReal *" />
     /// <param name="enum">
@@ -707,7 +707,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe float* dBodyGetForce(/* String Splitter RawType="dxBody*" */ dxBody* body);
+    public static extern unsafe float* dBodyGetForce(dxBody* body);
     /// <csstruct name="dxBody" />
     /// <param name="redist" file="src/common.h" newname="dReal *" />
     /// <param name="enum">
@@ -715,7 +715,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe float* dBodyGetTorque(/* String Splitter RawType="dxBody*" */ dxBody* body);
+    public static extern unsafe float* dBodyGetTorque(dxBody* body);
     /// <csstruct name="dxBody" />
     /// <param name="enum">
     /// <argument name="" well-known="dBodyID" />
@@ -734,7 +734,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dBodyGetRelPointPos(/* String Splitter RawType="dxBody*" */ dxBody* body, float px, float py, float pz, float* result);
+    public static extern unsafe void dBodyGetRelPointPos(dxBody* body, float px, float py, float pz, float* result);
     /// <csstruct name="dxBody" />
     /// <param name="enum">
     /// <argument name="" well-known="dBodyID" />
@@ -753,7 +753,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dBodyGetRelPointVel(/* String Splitter RawType="dxBody*" */ dxBody* body, float px, float py, float pz, float* result);
+    public static extern unsafe void dBodyGetRelPointVel(dxBody* body, float px, float py, float pz, float* result);
     /// <csstruct name="dxBody" />
     /// <param name="enum">
     /// <argument name="" well-known="dBodyID" />
@@ -772,7 +772,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dBodyGetPointVel(/* String Splitter RawType="dxBody*" */ dxBody* body, float px, float py, float pz, float* result);
+    public static extern unsafe void dBodyGetPointVel(dxBody* body, float px, float py, float pz, float* result);
     /// <csstruct name="dxBody" />
     /// <param name="enum">
     /// <argument name="" well-known="dBodyID" />
@@ -791,7 +791,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dBodyGetPosRelPoint(/* String Splitter RawType="dxBody*" */ dxBody* body, float px, float py, float pz, float* result);
+    public static extern unsafe void dBodyGetPosRelPoint(dxBody* body, float px, float py, float pz, float* result);
     /// <csstruct name="dxBody" />
     /// <param name="enum">
     /// <argument name="" well-known="dBodyID" />
@@ -810,7 +810,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dBodyVectorToWorld(/* String Splitter RawType="dxBody*" */ dxBody* body, float x, float y, float z, float* result);
+    public static extern unsafe void dBodyVectorToWorld(dxBody* body, float x, float y, float z, float* result);
     /// <csstruct name="dxBody" />
     /// <param name="enum">
     /// <argument name="" well-known="dBodyID" />
@@ -829,7 +829,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dBodyVectorFromWorld(/* String Splitter RawType="dxBody*" */ dxBody* body, float x, float y, float z, float* result);
+    public static extern unsafe void dBodyVectorFromWorld(dxBody* body, float x, float y, float z, float* result);
     /// <csstruct name="dxBody" />
     /// <param name="enum">
     /// <argument name="" well-known="dBodyID" />
@@ -839,7 +839,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dBodyGetFiniteRotationAxis(/* String Splitter RawType="dxBody*" */ dxBody* body, float* result);
+    public static extern unsafe void dBodyGetFiniteRotationAxis(dxBody* body, float* result);
     /// <csstruct name="dxGeom" />
     /// <csstruct name="dxSpace" />
     /// <param name="enum">
@@ -859,7 +859,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe /* String Splitter RawType="dxGeom*" */ dxGeom* dCreateBox(/* String Splitter RawType="dxSpace*" */ dxSpace* space, float lx, float ly, float lz);
+    public static extern unsafe dxGeom* dCreateBox(dxSpace* space, float lx, float ly, float lz);
     /// <csstruct name="dxGeom" />
     /// <param name="enum">
     /// <argument name="geom" well-known="dGeomID" />
@@ -875,7 +875,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dGeomBoxSetLengths(/* String Splitter RawType="dxGeom*" */ dxGeom* geom, float lx, float ly, float lz);
+    public static extern unsafe void dGeomBoxSetLengths(dxGeom* geom, float lx, float ly, float lz);
     /// <csstruct name="dxGeom" />
     /// <param name="enum">
     /// <argument name="geom" well-known="dGeomID" />
@@ -894,7 +894,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe float dGeomBoxPointDepth(/* String Splitter RawType="dxGeom*" */ dxGeom* geom, float x, float y, float z);
+    public static extern unsafe float dGeomBoxPointDepth(dxGeom* geom, float x, float y, float z);
     /// <csstruct name="dxGeom" />
     /// <param name="enum">
     /// <argument name="geom" well-known="dGeomID" />
@@ -904,7 +904,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dGeomBoxGetLengths(/* String Splitter RawType="dxGeom*" */ dxGeom* geom, float* result);
+    public static extern unsafe void dGeomBoxGetLengths(dxGeom* geom, float* result);
     /// <csstruct name="dxGeom" />
     /// <csstruct name="dxSpace" />
     /// <param name="enum">
@@ -921,7 +921,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe /* String Splitter RawType="dxGeom*" */ dxGeom* dCreateCCylinder(/* String Splitter RawType="dxSpace*" */ dxSpace* space, float radius, float length);
+    public static extern unsafe dxGeom* dCreateCCylinder(dxSpace* space, float radius, float length);
     /// <csstruct name="dxGeom" />
     /// <param name="enum">
     /// <argument name="geom" well-known="dGeomID" />
@@ -936,7 +936,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dGeomCCylinderGetParams(/* String Splitter RawType="dxGeom*" */ dxGeom* geom, float* radius, float* length);
+    public static extern unsafe void dGeomCCylinderGetParams(dxGeom* geom, float* radius, float* length);
     /// <csstruct name="dxGeom" />
     /// <param name="enum">
     /// <argument name="cylinder" well-known="dGeomID" />
@@ -949,7 +949,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dGeomCCylinderSetParams(/* String Splitter RawType="dxGeom*" */ dxGeom* geom, float radius, float length);
+    public static extern unsafe void dGeomCCylinderSetParams(dxGeom* geom, float radius, float length);
     /// <csstruct name="dxGeom" />
     /// <param name="enum">
     /// <argument name="cylinder" well-known="dGeomID" />
@@ -968,7 +968,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe float dGeomCCylinderPointDepth(/* String Splitter RawType="dxGeom*" */ dxGeom* geom, float x, float y, float z);
+    public static extern unsafe float dGeomCCylinderPointDepth(dxGeom* geom, float x, float y, float z);
     /// <csstruct name="dxJointGroup" />
     /// <csstruct name="dxWorld" />
     /// <csstruct name="dxJoint" />
@@ -986,7 +986,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe /* String Splitter RawType="dxJoint*" */ dxJoint* dJointCreateContact(/* String Splitter RawType="dxWorld*" */ dxWorld* world, /* String Splitter RawType="dxJointGroup*" */ dxJointGroup* group, /* String Splitter RawType="dContact*" */ dContact* contact);
+    public static extern unsafe dxJoint* dJointCreateContact(dxWorld* world, dxJointGroup* group, dContact* contact);
     /// <csstruct name="dxJoint" />
     /// <csstruct name="dxWorld" />
     /// <csstruct name="dxJointGroup" />
@@ -1001,21 +1001,21 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe /* String Splitter RawType="dxJoint*" */ dxJoint* dJointCreateFixed(/* String Splitter RawType="dxWorld*" */ dxWorld* world, /* String Splitter RawType="dxJointGroup*" */ dxJointGroup* group);
+    public static extern unsafe dxJoint* dJointCreateFixed(dxWorld* world, dxJointGroup* group);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dJointSetFixed(/* String Splitter RawType="dxJoint*" */ dxJoint* joint);
+    public static extern unsafe void dJointSetFixed(dxJoint* joint);
     /// <csstruct name="dxGeom" />
     /// <param name="enum">
     /// <argument name="geom" well-known="dGeomID" />
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dGeomDestroy(/* String Splitter RawType="dxGeom*" */ dxGeom* geom);
+    public static extern unsafe void dGeomDestroy(dxGeom* geom);
     /// <csstruct name="dxGeom" />
     /// <csstruct name="dxBody" />
     /// <param name="enum">
@@ -1026,7 +1026,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dGeomSetBody(/* String Splitter RawType="dxGeom*" */ dxGeom* geom, /* String Splitter RawType="dxBody*" */ dxBody* body);
+    public static extern unsafe void dGeomSetBody(dxGeom* geom, dxBody* body);
     /// <csstruct name="dxGeom" />
     /// <param name="enum">
     /// <argument name="geom" well-known="dGeomID" />
@@ -1074,7 +1074,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dGeomSetRotation(/* String Splitter RawType="dxGeom*" */ dxGeom* geom, float* rotation);
+    public static extern unsafe void dGeomSetRotation(dxGeom* geom, float* rotation);
     /// <csstruct name="dxGeom" />
     /// <param name="enum">
     /// <argument name="geom" well-known="dGeomID" />
@@ -1084,7 +1084,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe float* dGeomGetRotation(/* String Splitter RawType="dxGeom*" */ dxGeom* geom);
+    public static extern unsafe float* dGeomGetRotation(dxGeom* geom);
     /// <csstruct name="dxGeom" />
     /// <param name="enum">
     /// <argument name="geom" well-known="dGeomID" />
@@ -1094,7 +1094,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dGeomSetQuaternion(/* String Splitter RawType="dxGeom*" */ dxGeom* geom, float* quaternion);
+    public static extern unsafe void dGeomSetQuaternion(dxGeom* geom, float* quaternion);
     /// <csstruct name="dxGeom" />
     /// <param name="enum">
     /// <argument name="geom" well-known="dGeomID" />
@@ -1104,7 +1104,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dGeomGetQuaternion(/* String Splitter RawType="dxGeom*" */ dxGeom* geom, float* result);
+    public static extern unsafe void dGeomGetQuaternion(dxGeom* geom, float* result);
     /// <csstruct name="dxGeom" />
     /// <param name="enum">
     /// <argument name="geom" well-known="dGeomID" />
@@ -1114,7 +1114,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe uint dGeomGetCategoryBits(/* String Splitter RawType="dxGeom*" */ dxGeom* geom);
+    public static extern unsafe uint dGeomGetCategoryBits(dxGeom* geom);
     /// <csstruct name="dxGeom" />
     /// <param name="enum">
     /// <argument name="geom" well-known="dGeomID" />
@@ -1124,7 +1124,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dGeomSetCategoryBits(/* String Splitter RawType="dxGeom*" */ dxGeom* geom, uint bits);
+    public static extern unsafe void dGeomSetCategoryBits(dxGeom* geom, uint bits);
     /// <csstruct name="dxGeom" />
     /// <param name="enum">
     /// <argument name="geom" well-known="dGeomID" />
@@ -1134,7 +1134,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe uint dGeomGetCollideBits(/* String Splitter RawType="dxGeom*" */ dxGeom* geom);
+    public static extern unsafe uint dGeomGetCollideBits(dxGeom* geom);
     /// <csstruct name="dxGeom" />
     /// <param name="enum">
     /// <argument name="geom" well-known="dGeomID" />
@@ -1144,7 +1144,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dGeomSetCollideBits(/* String Splitter RawType="dxGeom*" */ dxGeom* geom, uint bits);
+    public static extern unsafe void dGeomSetCollideBits(dxGeom* geom, uint bits);
     /// <csstruct name="dxGeom" />
     /// <param name="enum">
     /// <argument name="geom" well-known="dGeomID" />
@@ -1154,7 +1154,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe int dGeomGetClass(/* String Splitter RawType="dxGeom*" */ dxGeom* geom);
+    public static extern unsafe int dGeomGetClass(dxGeom* geom);
     /// <csstruct name="dxGeom" />
     /// <param name="enum">
     /// <argument name="space" well-known="various" />
@@ -1164,7 +1164,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe int dGeomIsSpace(/* String Splitter RawType="dxGeom*" */ dxGeom* geom);
+    public static extern unsafe int dGeomIsSpace(dxGeom* geom);
     /// <csstruct name="dxGeom" />
     /// <param name="enum">
     /// <argument name="" well-known="dGeomID" />
@@ -1180,7 +1180,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dGeomSetPosition(/* String Splitter RawType="dxGeom*" */ dxGeom* geom, float x, float y, float z);
+    public static extern unsafe void dGeomSetPosition(dxGeom* geom, float x, float y, float z);
     /// <csstruct name="dxGeom" />
     /// <param name="enum">
     /// <argument name="geom" well-known="dGeomID" />
@@ -1190,7 +1190,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe float* dGeomGetPosition(/* String Splitter RawType="dxGeom*" */ dxGeom* geom);
+    public static extern unsafe float* dGeomGetPosition(dxGeom* geom);
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
     public static extern unsafe void delete(void* pointer);
@@ -1215,7 +1215,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe int dCollide(/* String Splitter RawType="dxGeom*" */ dxGeom* geom1, /* String Splitter RawType="dxGeom*" */ dxGeom* geom2, int flags, /* String Splitter RawType="dContactGeom*" */ dContactGeom* contacts, int skip);
+    public static extern unsafe int dCollide(dxGeom* geom1, dxGeom* geom2, int flags, dContactGeom* contacts, int skip);
     /// <param name="in">
     /// <argument name="size" well-known="size_t" />
     /// </param>
@@ -1232,7 +1232,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe /* String Splitter RawType="dxGeom*" */ dxGeom* dCreateGeomTransform(/* String Splitter RawType="dxSpace*" */ dxSpace* space);
+    public static extern unsafe dxGeom* dCreateGeomTransform(dxSpace* space);
     /// <csstruct name="dxGeom" />
     /// <param name="enum">
     /// <argument name="" well-known="dGeomID" />
@@ -1242,7 +1242,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dGeomTransformSetGeom(/* String Splitter RawType="dxGeom*" */ dxGeom* transform, /* String Splitter RawType="dxGeom*" */ dxGeom* geom);
+    public static extern unsafe void dGeomTransformSetGeom(dxGeom* transform, dxGeom* geom);
     /// <csstruct name="dxGeom" />
     /// <param name="enum">
     /// <argument name="" well-known="dGeomID" />
@@ -1252,7 +1252,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe int dGeomTransformGetInfo(/* String Splitter RawType="dxGeom*" */ dxGeom* transform);
+    public static extern unsafe int dGeomTransformGetInfo(dxGeom* transform);
     /// <csstruct name="dxGeom" />
     /// <param name="enum">
     /// <argument name="" well-known="dGeomID" />
@@ -1262,7 +1262,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dGeomTransformSetInfo(/* String Splitter RawType="dxGeom*" */ dxGeom* transform, int mode);
+    public static extern unsafe void dGeomTransformSetInfo(dxGeom* transform, int mode);
     /// <csstruct name="dxSpace" />
     /// <param name="enum">
     /// <argument name="space" well-known="dSpaceID" />
@@ -1272,7 +1272,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe /* String Splitter RawType="dxSpace*" */ dxSpace* dHashSpaceCreate(/* String Splitter RawType="dxSpace*" */ dxSpace* parent);
+    public static extern unsafe dxSpace* dHashSpaceCreate(dxSpace* parent);
     /// <csstruct name="dxSpace" />
     /// <param name="enum">
     /// <argument name="space" well-known="dSpaceID" />
@@ -1285,7 +1285,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dHashSpaceSetLevels(/* String Splitter RawType="dxSpace*" */ dxSpace* space, int minLevel, int maxLevel);
+    public static extern unsafe void dHashSpaceSetLevels(dxSpace* space, int minLevel, int maxLevel);
     /// <csstruct name="dxJoint" />
     /// <csstruct name="dxWorld" />
     /// <csstruct name="dxJointGroup" />
@@ -1300,7 +1300,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe /* String Splitter RawType="dxJoint*" */ dxJoint* dJointCreateHinge2(/* String Splitter RawType="dxWorld*" */ dxWorld* world, /* String Splitter RawType="dxJointGroup*" */ dxJointGroup* group);
+    public static extern unsafe dxJoint* dJointCreateHinge2(dxWorld* world, dxJointGroup* group);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -1310,7 +1310,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe float dJointGetHinge2Angle1(/* String Splitter RawType="dxJoint*" */ dxJoint* joint);
+    public static extern unsafe float dJointGetHinge2Angle1(dxJoint* joint);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -1320,7 +1320,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe float dJointGetHinge2Angle1Rate(/* String Splitter RawType="dxJoint*" */ dxJoint* joint);
+    public static extern unsafe float dJointGetHinge2Angle1Rate(dxJoint* joint);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -1330,7 +1330,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe float dJointGetHinge2Angle2Rate(/* String Splitter RawType="dxJoint*" */ dxJoint* joint);
+    public static extern unsafe float dJointGetHinge2Angle2Rate(dxJoint* joint);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -1343,7 +1343,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe float dJointGetHinge2Param(/* String Splitter RawType="dxJoint*" */ dxJoint* joint, int parameter);
+    public static extern unsafe float dJointGetHinge2Param(dxJoint* joint, int parameter);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -1356,7 +1356,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dJointSetHinge2Param(/* String Splitter RawType="dxJoint*" */ dxJoint* joint, int parameter, float value);
+    public static extern unsafe void dJointSetHinge2Param(dxJoint* joint, int parameter, float value);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -1372,7 +1372,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dJointSetHinge2Anchor(/* String Splitter RawType="dxJoint*" */ dxJoint* joint, float x, float y, float z);
+    public static extern unsafe void dJointSetHinge2Anchor(dxJoint* joint, float x, float y, float z);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -1388,7 +1388,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dJointSetHinge2Axis1(/* String Splitter RawType="dxJoint*" */ dxJoint* joint, float x, float y, float z);
+    public static extern unsafe void dJointSetHinge2Axis1(dxJoint* joint, float x, float y, float z);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -1404,7 +1404,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dJointSetHinge2Axis2(/* String Splitter RawType="dxJoint*" */ dxJoint* joint, float x, float y, float z);
+    public static extern unsafe void dJointSetHinge2Axis2(dxJoint* joint, float x, float y, float z);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -1422,7 +1422,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dJointGetHinge2Anchor(/* String Splitter RawType="dxJoint*" */ dxJoint* joint, float* result);
+    public static extern unsafe void dJointGetHinge2Anchor(dxJoint* joint, float* result);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -1432,7 +1432,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dJointGetHinge2Axis1(/* String Splitter RawType="dxJoint*" */ dxJoint* joint, float* result);
+    public static extern unsafe void dJointGetHinge2Axis1(dxJoint* joint, float* result);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -1442,7 +1442,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dJointGetHinge2Axis2(/* String Splitter RawType="dxJoint*" */ dxJoint* joint, float* result);
+    public static extern unsafe void dJointGetHinge2Axis2(dxJoint* joint, float* result);
     /// <csstruct name="dxJoint" />
     /// <csstruct name="dxWorld" />
     /// <csstruct name="dxJointGroup" />
@@ -1457,7 +1457,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe /* String Splitter RawType="dxJoint*" */ dxJoint* dJointCreateHinge(/* String Splitter RawType="dxWorld*" */ dxWorld* world, /* String Splitter RawType="dxJointGroup*" */ dxJointGroup* group);
+    public static extern unsafe dxJoint* dJointCreateHinge(dxWorld* world, dxJointGroup* group);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -1467,7 +1467,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe float dJointGetHingeAngle(/* String Splitter RawType="dxJoint*" */ dxJoint* joint);
+    public static extern unsafe float dJointGetHingeAngle(dxJoint* joint);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -1477,7 +1477,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe float dJointGetHingeAngleRate(/* String Splitter RawType="dxJoint*" */ dxJoint* joint);
+    public static extern unsafe float dJointGetHingeAngleRate(dxJoint* joint);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -1490,7 +1490,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe float dJointGetHingeParam(/* String Splitter RawType="dxJoint*" */ dxJoint* joint, int parameter);
+    public static extern unsafe float dJointGetHingeParam(dxJoint* joint, int parameter);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -1503,7 +1503,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dJointSetHingeParam(/* String Splitter RawType="dxJoint*" */ dxJoint* joint, int parameter, float value);
+    public static extern unsafe void dJointSetHingeParam(dxJoint* joint, int parameter, float value);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -1519,7 +1519,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dJointSetHingeAnchor(/* String Splitter RawType="dxJoint*" */ dxJoint* joint, float x, float y, float z);
+    public static extern unsafe void dJointSetHingeAnchor(dxJoint* joint, float x, float y, float z);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -1535,7 +1535,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dJointSetHingeAxis(/* String Splitter RawType="dxJoint*" */ dxJoint* joint, float x, float y, float z);
+    public static extern unsafe void dJointSetHingeAxis(dxJoint* joint, float x, float y, float z);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -1553,7 +1553,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dJointGetHingeAnchor(/* String Splitter RawType="dxJoint*" */ dxJoint* joint, float* result);
+    public static extern unsafe void dJointGetHingeAnchor(dxJoint* joint, float* result);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -1563,14 +1563,14 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dJointGetHingeAxis(/* String Splitter RawType="dxJoint*" */ dxJoint* joint, float* result);
+    public static extern unsafe void dJointGetHingeAxis(dxJoint* joint, float* result);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dJointDestroy(/* String Splitter RawType="dxJoint*" */ dxJoint* joint);
+    public static extern unsafe void dJointDestroy(dxJoint* joint);
     /// <csstruct name="dxJoint" />
     /// <csstruct name="dxBody" />
     /// <param name="enum">
@@ -1584,7 +1584,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dJointAttach(/* String Splitter RawType="dxJoint*" */ dxJoint* joint, /* String Splitter RawType="dxBody*" */ dxBody* body1, /* String Splitter RawType="dxBody*" */ dxBody* body2);
+    public static extern unsafe void dJointAttach(dxJoint* joint, dxBody* body1, dxBody* body2);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -1594,7 +1594,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe int dJointGetType(/* String Splitter RawType="dxJoint*" */ dxJoint* joint);
+    public static extern unsafe int dJointGetType(dxJoint* joint);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -1607,7 +1607,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dJointSetFeedback(/* String Splitter RawType="dxJoint*" */ dxJoint* joint, /* String Splitter RawType="dJointFeedback*" */ dJointFeedback* feedback);
+    public static extern unsafe void dJointSetFeedback(dxJoint* joint, dJointFeedback* feedback);
     /// <csstruct name="dxJointGroup" />
     /// <param name="unsigned">
     /// <argument name="DesiredSize" well-known="DesiredSize" />
@@ -1617,21 +1617,21 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe /* String Splitter RawType="dxJointGroup*" */ dxJointGroup* dJointGroupCreate(int desiredSize);
+    public static extern unsafe dxJointGroup* dJointGroupCreate(int desiredSize);
     /// <csstruct name="dxJointGroup" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointGroupID" />
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dJointGroupDestroy(/* String Splitter RawType="dxJointGroup*" */ dxJointGroup* group);
+    public static extern unsafe void dJointGroupDestroy(dxJointGroup* group);
     /// <csstruct name="dxJointGroup" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointGroupID" />
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dJointGroupEmpty(/* String Splitter RawType="dxJointGroup*" */ dxJointGroup* group);
+    public static extern unsafe void dJointGroupEmpty(dxJointGroup* group);
     /// <csstruct name="dxRBody" redist="src/rotation.cpp" unknown="true" newname="dReal *" />
     /// <param name="out" array="12">
     /// <argument name="R" well-known="dMatrix3" />
@@ -1731,7 +1731,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe /* String Splitter RawType="dxGeom*" */ dxGeom* dCreatePlane(/* String Splitter RawType="dxSpace*" */ dxSpace* space, float a, float b, float c, float d);
+    public static extern unsafe dxGeom* dCreatePlane(dxSpace* space, float a, float b, float c, float d);
     /// <csstruct name="dxGeom" />
     /// <param name="enum">
     /// <argument name="geom" well-known="dGeomID" />
@@ -1750,7 +1750,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dGeomPlaneSetParams(/* String Splitter RawType="dxGeom*" */ dxGeom* geom, float a, float b, float c, float d);
+    public static extern unsafe void dGeomPlaneSetParams(dxGeom* geom, float a, float b, float c, float d);
     /// <csstruct name="dxGeom" />
     /// <param name="enum">
     /// <argument name="geom" well-known="dGeomID" />
@@ -1769,7 +1769,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe float dGeomPlanePointDepth(/* String Splitter RawType="dxGeom*" */ dxGeom* geom, float x, float y, float z);
+    public static extern unsafe float dGeomPlanePointDepth(dxGeom* geom, float x, float y, float z);
     /// <csstruct name="dxGeom" />
     /// <param name="enum">
     /// <argument name="geom" well-known="dGeomID" />
@@ -1782,7 +1782,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dGeomPlaneGetParams(/* String Splitter RawType="dxGeom*" */ dxGeom* geom, float* result);
+    public static extern unsafe void dGeomPlaneGetParams(dxGeom* geom, float* result);
     /// <csstruct name="dxSpace" />
     /// <param name="enum">
     /// <argument name="space" well-known="dSpaceID" />
@@ -1801,7 +1801,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe /* String Splitter RawType="dxSpace*" */ dxSpace* dQuadTreeSpaceCreate(/* String Splitter RawType="dxSpace*" */ dxSpace* parent, float* center, float* extents, int depth);
+    public static extern unsafe dxSpace* dQuadTreeSpaceCreate(dxSpace* parent, float* center, float* extents, int depth);
     /// <csstruct name="dxQuaternion" redist="src/quaternion.cpp" newname="dReal *" />
     /// <param name="out" array="4">
     /// <argument name="" well-known="dQuaternion" />
@@ -1851,7 +1851,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe /* String Splitter RawType="dxGeom*" */ dxGeom* dCreateRay(/* String Splitter RawType="dxSpace*" */ dxSpace* space, float length);
+    public static extern unsafe dxGeom* dCreateRay(dxSpace* space, float length);
     /// <csstruct name="dxGeom" />
     /// <param name="enum">
     /// <argument name="ray" well-known="dGeomID" />
@@ -1861,7 +1861,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe float dGeomRayGetLength(/* String Splitter RawType="dxGeom*" */ dxGeom* ray);
+    public static extern unsafe float dGeomRayGetLength(dxGeom* ray);
     /// <csstruct name="dxGeom" />
     /// <param name="enum">
     /// <argument name="ray" well-known="dGeomID" />
@@ -1871,7 +1871,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dGeomRaySetLength(/* String Splitter RawType="dxGeom*" */ dxGeom* ray, float length);
+    public static extern unsafe void dGeomRaySetLength(dxGeom* ray, float length);
     /// <csstruct name="dxGeom" />
     /// <param name="enum">
     /// <argument name="ray" well-known="dGeomID" />
@@ -1886,7 +1886,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dGeomRayGet(/* String Splitter RawType="dxGeom*" */ dxGeom* ray, float* start, float* direction);
+    public static extern unsafe void dGeomRayGet(dxGeom* ray, float* start, float* direction);
     /// <csstruct name="dxGeom" />
     /// <param name="enum">
     /// <argument name="ray" well-known="dGeomID" />
@@ -1911,7 +1911,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dGeomRaySet(/* String Splitter RawType="dxGeom*" */ dxGeom* ray, float x, float y, float z, float dx, float dy, float dz);
+    public static extern unsafe void dGeomRaySet(dxGeom* ray, float x, float y, float z, float dx, float dy, float dz);
     /// <csstruct name="dxSpace" />
     /// <param name="enum">
     /// <argument name="space" well-known="dSpaceID" />
@@ -1921,7 +1921,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe /* String Splitter RawType="dxSpace*" */ dxSpace* dSimpleSpaceCreate(/* String Splitter RawType="dxSpace*" */ dxSpace* parent);
+    public static extern unsafe dxSpace* dSimpleSpaceCreate(dxSpace* parent);
     /// <csstruct name="dxJoint" />
     /// <csstruct name="dxWorld" />
     /// <csstruct name="dxJointGroup" />
@@ -1936,7 +1936,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe /* String Splitter RawType="dxJoint*" */ dxJoint* dJointCreateSlider(/* String Splitter RawType="dxWorld*" */ dxWorld* world, /* String Splitter RawType="dxJointGroup*" */ dxJointGroup* group);
+    public static extern unsafe dxJoint* dJointCreateSlider(dxWorld* world, dxJointGroup* group);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -1946,7 +1946,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe float dJointGetSliderPosition(/* String Splitter RawType="dxJoint*" */ dxJoint* joint);
+    public static extern unsafe float dJointGetSliderPosition(dxJoint* joint);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -1956,7 +1956,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe float dJointGetSliderPositionRate(/* String Splitter RawType="dxJoint*" */ dxJoint* joint);
+    public static extern unsafe float dJointGetSliderPositionRate(dxJoint* joint);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -1969,7 +1969,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe float dJointGetSliderParam(/* String Splitter RawType="dxJoint*" */ dxJoint* joint, int parameter);
+    public static extern unsafe float dJointGetSliderParam(dxJoint* joint, int parameter);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -1982,7 +1982,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dJointSetSliderParam(/* String Splitter RawType="dxJoint*" */ dxJoint* joint, int parameter, float value);
+    public static extern unsafe void dJointSetSliderParam(dxJoint* joint, int parameter, float value);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -1998,7 +1998,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dJointSetSliderAxis(/* String Splitter RawType="dxJoint*" */ dxJoint* joint, float x, float y, float z);
+    public static extern unsafe void dJointSetSliderAxis(dxJoint* joint, float x, float y, float z);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -2008,7 +2008,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dJointGetSliderAxis(/* String Splitter RawType="dxJoint*" */ dxJoint* joint, float* result);
+    public static extern unsafe void dJointGetSliderAxis(dxJoint* joint, float* result);
     /// <csstruct name="dxSpace" />
     /// <csstruct name="dxGeom" />
     /// <param name="enum">
@@ -2019,7 +2019,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dSpaceAdd(/* String Splitter RawType="dxSpace*" */ dxSpace* space, /* String Splitter RawType="dxGeom*" */ dxGeom* geom);
+    public static extern unsafe void dSpaceAdd(dxSpace* space, dxGeom* geom);
     /// <csstruct name="dxSpace" />
     /// <csstruct name="dxGeom" />
     /// <param name="enum">
@@ -2030,7 +2030,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dSpaceRemove(/* String Splitter RawType="dxSpace*" */ dxSpace* space, /* String Splitter RawType="dxGeom*" */ dxGeom* geom);
+    public static extern unsafe void dSpaceRemove(dxSpace* space, dxGeom* geom);
     /// <csstruct name="dxSpace" />
     /// <csstruct name="dxGeom" />
     /// <param name="enum">
@@ -2044,7 +2044,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe int dSpaceQuery(/* String Splitter RawType="dxSpace*" */ dxSpace* space, /* String Splitter RawType="dxGeom*" */ dxGeom* geom);
+    public static extern unsafe int dSpaceQuery(dxSpace* space, dxGeom* geom);
     /// <csstruct name="dxSpace" />
     /// <param name="enum">
     /// <argument name="space" well-known="dSpaceID" />
@@ -2054,7 +2054,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe int dSpaceGetNumGeoms(/* String Splitter RawType="dxSpace*" */ dxSpace* space);
+    public static extern unsafe int dSpaceGetNumGeoms(dxSpace* space);
     /// <csstruct name="dxSpace" />
     /// <csstruct name="dxGeom" />
     /// <param name="enum">
@@ -2068,14 +2068,14 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe /* String Splitter RawType="dxGeom*" */ dxGeom* dSpaceGetGeom(/* String Splitter RawType="dxSpace*" */ dxSpace* space, int index);
+    public static extern unsafe dxGeom* dSpaceGetGeom(dxSpace* space, int index);
     /// <csstruct name="dxSpace" />
     /// <param name="enum">
     /// <argument name="space" well-known="dSpaceID" />
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dSpaceDestroy(/* String Splitter RawType="dxSpace*" */ dxSpace* space);
+    public static extern unsafe void dSpaceDestroy(dxSpace* space);
     /// <csstruct name="dxSpace" />
     /// <param name="enum">
     /// <argument name="space" well-known="dSpaceID" />
@@ -2085,7 +2085,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dSpaceCollide(/* String Splitter RawType="dxSpace*" */ dxSpace* space, void* data, delegate* unmanaged<void*, dxGeom*, dxGeom*, void> callback);
+    public static extern unsafe void dSpaceCollide(dxSpace* space, void* data, delegate* unmanaged<void*, dxGeom*, dxGeom*, void> callback);
     /// <csstruct name="dxGeom" />
     /// <csstruct name="dxSpace" />
     /// <param name="enum">
@@ -2099,7 +2099,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe /* String Splitter RawType="dxGeom*" */ dxGeom* dCreateSphere(/* String Splitter RawType="dxSpace*" */ dxSpace* space, float radius);
+    public static extern unsafe dxGeom* dCreateSphere(dxSpace* space, float radius);
     /// <csstruct name="dxGeom" />
     /// <param name="enum">
     /// <argument name="sphere" well-known="dGeomID" />
@@ -2109,7 +2109,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe float dGeomSphereGetRadius(/* String Splitter RawType="dxGeom*" */ dxGeom* sphere);
+    public static extern unsafe float dGeomSphereGetRadius(dxGeom* sphere);
     /// <csstruct name="dxGeom" />
     /// <param name="enum">
     /// <argument name="sphere" well-known="dGeomID" />
@@ -2119,7 +2119,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dGeomSphereSetRadius(/* String Splitter RawType="dxGeom*" */ dxGeom* sphere, float radius);
+    public static extern unsafe void dGeomSphereSetRadius(dxGeom* sphere, float radius);
     /// <csstruct name="dxGeom" />
     /// <param name="enum">
     /// <argument name="sphere" well-known="dGeomID" />
@@ -2138,7 +2138,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe float dGeomSpherePointDepth(/* String Splitter RawType="dxGeom*" */ dxGeom* sphere, float x, float y, float z);
+    public static extern unsafe float dGeomSpherePointDepth(dxGeom* sphere, float x, float y, float z);
     /// <param name="aggregate">
     /// <argument name="m" well-known="dMass" />
     /// </param>
@@ -2367,21 +2367,21 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe /* String Splitter RawType="dxGeom*" */ dxGeom* dCreateTerrainY(/* String Splitter RawType="dxSpace*" */ dxSpace* space, float* heightfieldData, float thickness, int samples, int width, int finite);
+    public static extern unsafe dxGeom* dCreateTerrainY(dxSpace* space, float* heightfieldData, float thickness, int samples, int width, int finite);
     /// <csstruct name="dxTriMeshData" redist="include/ode/collision.h" unknown="true" newname="TrimeshDataProcedural" />
     /// <returns>
     /// <argument name="" well-known="dTriMeshDataID" />
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe /* String Splitter RawType="dxTriMeshData*" */ dxTriMeshData* dGeomTriMeshDataCreate();
+    public static extern unsafe dxTriMeshData* dGeomTriMeshDataCreate();
     /// <csstruct name="dxTriMeshData" redist="include/ode/collision.h" unknown="true" newname="TrimeshDataProcedural" />
     /// <param name="enum">
     /// <argument name="dataID" well-known="dataID" />
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dGeomTriMeshDataDestroy(/* String Splitter RawType="dxTriMeshData*" */ dxTriMeshData* data);
+    public static extern unsafe void dGeomTriMeshDataDestroy(dxTriMeshData* data);
     /// <csstruct name="dxTriMeshData" redist="include/ode/collision.h" unknown="true" newname="TrimeshDataProcedural" />
     /// <param name="enum">
     /// <argument name="g" well-known="g" />
@@ -2400,14 +2400,14 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dGeomTriMeshDataBuildSimple(/* String Splitter RawType="dxTriMeshData*" */ dxTriMeshData* data, float* vertices, int vertexCount, int* indices, int indexCount);
+    public static extern unsafe void dGeomTriMeshDataBuildSimple(dxTriMeshData* data, float* vertices, int vertexCount, int* indices, int indexCount);
     /// <csstruct name="dxGeom" />
     /// <param name="enum">
     /// <argument name="g" well-known="dGeomID" />
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dGeomTriMeshClearTCCache(/* String Splitter RawType="dxGeom*" */ dxGeom* geom);
+    public static extern unsafe void dGeomTriMeshClearTCCache(dxGeom* geom);
     /// <csstruct name="dxTriMeshData" redist="include/ode/collision.h" unknown="true" newname="TrimeshDataProcedural" />
     /// <param name="enum">
     /// <argument name="g" well-known="dTriMeshDataID" />
@@ -2420,7 +2420,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dGeomTriMeshDataSet(/* String Splitter RawType="dxTriMeshData*" */ dxTriMeshData* data, int dataId, void* value);
+    public static extern unsafe void dGeomTriMeshDataSet(dxTriMeshData* data, int dataId, void* value);
     /// <csstruct name="dxJoint" />
     /// <csstruct name="dxWorld" />
     /// <csstruct name="dxJointGroup" />
@@ -2435,7 +2435,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe /* String Splitter RawType="dxJoint*" */ dxJoint* dJointCreateUniversal(/* String Splitter RawType="dxWorld*" */ dxWorld* world, /* String Splitter RawType="dxJointGroup*" */ dxJointGroup* group);
+    public static extern unsafe dxJoint* dJointCreateUniversal(dxWorld* world, dxJointGroup* group);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -2451,7 +2451,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dJointSetUniversalAnchor(/* String Splitter RawType="dxJoint*" */ dxJoint* joint, float x, float y, float z);
+    public static extern unsafe void dJointSetUniversalAnchor(dxJoint* joint, float x, float y, float z);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -2467,7 +2467,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dJointSetUniversalAxis1(/* String Splitter RawType="dxJoint*" */ dxJoint* joint, float x, float y, float z);
+    public static extern unsafe void dJointSetUniversalAxis1(dxJoint* joint, float x, float y, float z);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -2483,7 +2483,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dJointSetUniversalAxis2(/* String Splitter RawType="dxJoint*" */ dxJoint* joint, float x, float y, float z);
+    public static extern unsafe void dJointSetUniversalAxis2(dxJoint* joint, float x, float y, float z);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -2493,7 +2493,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dJointGetUniversalAnchor(/* String Splitter RawType="dxJoint*" */ dxJoint* joint, float* result);
+    public static extern unsafe void dJointGetUniversalAnchor(dxJoint* joint, float* result);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -2503,7 +2503,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dJointGetUniversalAxis1(/* String Splitter RawType="dxJoint*" */ dxJoint* joint, float* result);
+    public static extern unsafe void dJointGetUniversalAxis1(dxJoint* joint, float* result);
     /// <csstruct name="dxJoint" />
     /// <param name="enum">
     /// <argument name="" well-known="dJointID" />
@@ -2513,7 +2513,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dJointGetUniversalAxis2(/* String Splitter RawType="dxJoint*" */ dxJoint* joint, float* result);
+    public static extern unsafe void dJointGetUniversalAxis2(dxJoint* joint, float* result);
     /// <csstruct name="dxWorld" />
     /// <param name="enum">
     /// <argument name="" well-known="dWorldID" />
@@ -2529,7 +2529,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dWorldSetGravity(/* String Splitter RawType="dxWorld*" */ dxWorld* world, float x, float y, float z);
+    public static extern unsafe void dWorldSetGravity(dxWorld* world, float x, float y, float z);
     /// <csstruct name="dxWorld" />
     /// <param name="enum">
     /// <argument name="" well-known="dWorldID" />
@@ -2539,7 +2539,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dWorldStep(/* String Splitter RawType="dxWorld*" */ dxWorld* world, float stepSize);
+    public static extern unsafe void dWorldStep(dxWorld* world, float stepSize);
     /// <csstruct name="dxWorld" />
     /// <param name="enum">
     /// <argument name="" well-known="dWorldID" />
@@ -2549,7 +2549,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dWorldSetCFM(/* String Splitter RawType="dxWorld*" */ dxWorld* world, float cfm);
+    public static extern unsafe void dWorldSetCFM(dxWorld* world, float cfm);
     /// <csstruct name="dxWorld" />
     /// <param name="enum">
     /// <argument name="" well-known="dWorldID" />
@@ -2559,7 +2559,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe float dWorldGetCFM(/* String Splitter RawType="dxWorld*" */ dxWorld* world);
+    public static extern unsafe float dWorldGetCFM(dxWorld* world);
     /// <csstruct name="dxWorld" />
     /// <param name="enum">
     /// <argument name="" well-known="dWorldID" />
@@ -2569,7 +2569,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dWorldSetERP(/* String Splitter RawType="dxWorld*" */ dxWorld* world, float erp);
+    public static extern unsafe void dWorldSetERP(dxWorld* world, float erp);
     /// <csstruct name="dxWorld" />
     /// <param name="enum">
     /// <argument name="" well-known="dWorldID" />
@@ -2579,7 +2579,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe float dWorldGetERP(/* String Splitter RawType="dxWorld*" */ dxWorld* world);
+    public static extern unsafe float dWorldGetERP(dxWorld* world);
     /// <csstruct name="dxWorld" />
     /// <param name="enum">
     /// <argument name="" well-known="dWorldID" />
@@ -2589,7 +2589,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dWorldSetAutoDisableFlag(/* String Splitter RawType="dxWorld*" */ dxWorld* world, int doFlag);
+    public static extern unsafe void dWorldSetAutoDisableFlag(dxWorld* world, int doFlag);
     /// <csstruct name="dxWorld" />
     /// <param name="enum">
     /// <argument name="" well-known="dWorldID" />
@@ -2599,7 +2599,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe int dWorldGetAutoDisableFlag(/* String Splitter RawType="dxWorld*" */ dxWorld* world);
+    public static extern unsafe int dWorldGetAutoDisableFlag(dxWorld* world);
     /// <csstruct name="dxWorld" />
     /// <param name="enum">
     /// <argument name="" well-known="dWorldID" />
@@ -2609,7 +2609,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dWorldSetContactMaxCorrectingVel(/* String Splitter RawType="dxWorld*" */ dxWorld* world, float maxVel);
+    public static extern unsafe void dWorldSetContactMaxCorrectingVel(dxWorld* world, float maxVel);
     /// <csstruct name="dxWorld" />
     /// <param name="enum">
     /// <argument name="" well-known="dWorldID" />
@@ -2619,7 +2619,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe float dWorldGetContactMaxCorrectingVel(/* String Splitter RawType="dxWorld*" */ dxWorld* world);
+    public static extern unsafe float dWorldGetContactMaxCorrectingVel(dxWorld* world);
     /// <csstruct name="dxWorld" />
     /// <param name="enum">
     /// <argument name="" well-known="dWorldID" />
@@ -2629,7 +2629,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dWorldSetContactSurfaceLayer(/* String Splitter RawType="dxWorld*" */ dxWorld* world, float depth);
+    public static extern unsafe void dWorldSetContactSurfaceLayer(dxWorld* world, float depth);
     /// <csstruct name="dxWorld" />
     /// <param name="enum">
     /// <argument name="" well-known="dWorldID" />
@@ -2639,7 +2639,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe float dWorldGetContactSurfaceLayer(/* String Splitter RawType="dxWorld*" */ dxWorld* world);
+    public static extern unsafe float dWorldGetContactSurfaceLayer(dxWorld* world);
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
     public static extern void dCloseODE();
@@ -2655,7 +2655,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dWorldStepFast1(/* String Splitter RawType="dxWorld*" */ dxWorld* world, float stepSize, int iterations);
+    public static extern unsafe void dWorldStepFast1(dxWorld* world, float stepSize, int iterations);
     /// <csstruct name="dxWorld" />
     /// <param name="enum">
     /// <argument name="" well-known="dWorldID" />
@@ -2665,7 +2665,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dWorldQuickStep(/* String Splitter RawType="dxWorld*" */ dxWorld* world, float stepSize);
+    public static extern unsafe void dWorldQuickStep(dxWorld* world, float stepSize);
     /// <csstruct name="dxWorld" />
     /// <param name="enum">
     /// <argument name="" well-known="dWorldID" />
@@ -2675,7 +2675,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dWorldSetQuickStepNumIterations(/* String Splitter RawType="dxWorld*" */ dxWorld* world, int num);
+    public static extern unsafe void dWorldSetQuickStepNumIterations(dxWorld* world, int num);
     /// <csstruct name="dxWorld" />
     /// <param name="enum">
     /// <argument name="" well-known="dWorldID" />
@@ -2685,7 +2685,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe int dWorldGetQuickStepNumIterations(/* String Splitter RawType="dxWorld*" */ dxWorld* world);
+    public static extern unsafe int dWorldGetQuickStepNumIterations(dxWorld* world);
     /// <csstruct name="dxWorld" />
     /// <param name="enum">
     /// <argument name="" well-known="dWorldID" />
@@ -2695,7 +2695,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dWorldSetAutoEnableDepthSF1(/* String Splitter RawType="dxWorld*" */ dxWorld* world, int depth);
+    public static extern unsafe void dWorldSetAutoEnableDepthSF1(dxWorld* world, int depth);
     /// <csstruct name="dxWorld" />
     /// <param name="enum">
     /// <argument name="" well-known="dWorldID" />
@@ -2705,7 +2705,7 @@ internal class Module
     /// </returns>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe int dWorldGetAutoEnableDepthSF1(/* String Splitter RawType="dxWorld*" */ dxWorld* world);
+    public static extern unsafe int dWorldGetAutoEnableDepthSF1(dxWorld* world);
     /// <csstruct name="dxWorld" />
     /// <param name="enum">
     /// <argument name="" well-known="dWorldID" />
@@ -2715,7 +2715,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dWorldGetGravity(/* String Splitter RawType="dxWorld*" */ dxWorld* world, float* gravity);
+    public static extern unsafe void dWorldGetGravity(dxWorld* world, float* gravity);
     /// <csstruct name="dxWorld" />
     /// <param name="enum">
     /// <argument name="" well-known="dWorldID" />
@@ -2737,7 +2737,7 @@ internal class Module
     /// </param>
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
-    public static extern unsafe void dWorldImpulseToForce(/* String Splitter RawType="dxWorld*" */ dxWorld* world, float stepSize, float ix, float iy, float iz, float* force);
+    public static extern unsafe void dWorldImpulseToForce(dxWorld* world, float stepSize, float ix, float iy, float iz, float* force);
     [SuppressUnmanagedCodeSecurity]
     [DllImport("ode_float.dll")]
     public static extern unsafe int p(void* first, uint size, void* second);
@@ -2745,7 +2745,7 @@ internal class Module
     /// <argument name="" well-known="this" />
     /// </returns>
     [SpecialName]
-    public static unsafe /* String Splitter RawType="dMass*" */ dMass* InitializeMass(/* String Splitter RawType="dMass*" */ dMass* mass) {
+    public static unsafe dMass* InitializeMass(dMass* mass) {
         dMassSetZero(
             mass
         );
@@ -2759,10 +2759,8 @@ internal class Module
     /// </param>
     [UnmanagedCallersOnly]
     public static unsafe void CollideCallback(
-                            void* data,
-        /* String Splitter RawType="dxGeom*" */
+        void* data,
         dxGeom* o1,
-        /* String Splitter RawType="dxGeom*" */
         dxGeom* o2
     ) {
         Ode.Space.CollideCallBack(
@@ -2779,10 +2777,8 @@ internal class Module
     /// </param>
     [UnmanagedCallersOnly]
     public static unsafe void NearCallback(
-                            void* data,
-        /* String Splitter RawType="dxGeom*" */
+        void* data,
         dxGeom* ob1,
-        /* String Splitter RawType="dxGeom*" */
         dxGeom* ob2
     ) {
         int num;

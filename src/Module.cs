@@ -2809,8 +2809,8 @@ internal class Module
                 if ((
                 args.Cancel == false)
                 && (!(
-                ((object)geom.Material == (object)Ode.Material.NoCollision)
-                || ((object)geom2.Material == (object)Ode.Material.NoCollision)))) {
+                (geom.Material == Ode.Material.NoCollision)
+                || (geom2.Material == Ode.Material.NoCollision)))) {
                     contacts = Ode.Contact.FromContactGeomArray(
                         contactGeomArray
                     );

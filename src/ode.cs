@@ -917,11 +917,11 @@ namespace Ode
         }
 
         [MethodImpl(MethodImplOptions.Synchronized)]
-        protected void raise_OnBeforeCreateContact(object i1, GeomCollisionEventArgs i2)
+        protected void raise_OnBeforeCreateContact(object sender, GeomCollisionEventArgs e)
         {
             if (_onBeforeCreateContact != null)
             {
-                _onBeforeCreateContact.Invoke(i1, i2);
+                _onBeforeCreateContact.Invoke(sender, e);
             }
         }
 
@@ -943,7 +943,7 @@ namespace Ode
             for (uint i = 0; i < count; ++i)
             {
                 contactGeoms[i] = new ContactGeom(*pContact);
-                pContact = (dContactGeom*)((sbyte*)pContact + sizeof(dContactGeom));
+                pContact++;
             }
             Module.delete(contacts);
             return contactGeoms;

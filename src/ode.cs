@@ -244,7 +244,7 @@ namespace Ode
         }
 
         /// <summary>
-        /// Associate a body with a mass object." 
+        /// Associate a body with a mass object.
         /// </summary>
         public unsafe void SetMass(Mass mass)
         {
@@ -305,8 +305,8 @@ namespace Ode
         }
 
         /// <summary>
-        /// Get/set the body's accumulated torque."
-        /// This accumulator is cleared at the end of each call to dWorldStep."
+        /// Get/set the body's accumulated torque.
+        /// This accumulator is cleared at the end of each call to dWorldStep.
         /// </summary>
         public unsafe Vector3 Torque
         {
@@ -403,7 +403,7 @@ namespace Ode
             }
         }
 
-        protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.I1)] bool disposing)
+        protected virtual unsafe void Dispose(bool disposing)
         {
             if (!_disposed)
             {
@@ -524,7 +524,7 @@ namespace Ode
             }
         }
 
-        protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.I1)] bool disposing)
+        protected virtual unsafe void Dispose(bool disposing)
         {
             if (!_disposed)
             {
@@ -871,12 +871,10 @@ namespace Ode
 
         public bool Enabled
         {
-            [return: MarshalAs(UnmanagedType.I1)]
             get
             {
                 return true;
             }
-            [param: MarshalAs(UnmanagedType.I1)]
             set
             {
             }
@@ -927,7 +925,6 @@ namespace Ode
 
         public unsafe int Class => Module.dGeomGetClass(_id);
 
-        [return: MarshalAs(UnmanagedType.I1)]
         public unsafe bool IsSpace()
         {
             return Module.dGeomIsSpace(_id) != 0;
@@ -949,7 +946,7 @@ namespace Ode
             return contactGeoms;
         }
 
-        protected virtual void Dispose([MarshalAs(UnmanagedType.I1)] bool disposing)
+        protected virtual void Dispose(bool disposing)
         {
             if (!_disposed)
             {
@@ -1199,7 +1196,6 @@ namespace Ode
             Module.dSpaceRemove(_id, geom.Id);
         }
 
-        [return: MarshalAs(UnmanagedType.I1)]
         public unsafe bool ContainsGeom(Geom geom)
         {
             return Module.dSpaceQuery(_id, geom.Id) != 0;
@@ -1240,12 +1236,10 @@ namespace Ode
 
         public bool AutoDisposeGeoms
         {
-            [return: MarshalAs(UnmanagedType.I1)]
             get
             {
                 return _disposeGeoms;
             }
-            [param: MarshalAs(UnmanagedType.I1)]
             set
             {
                 _disposeGeoms = value;
@@ -1259,7 +1253,7 @@ namespace Ode
             _id = id;
         }
 
-        protected override void Dispose([MarshalAs(UnmanagedType.I1)] bool disposing)
+        protected override void Dispose(bool disposing)
         {
             if (!_disposed)
             {
